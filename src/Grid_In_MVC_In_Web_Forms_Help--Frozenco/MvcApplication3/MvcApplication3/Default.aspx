@@ -1,0 +1,1 @@
+<%@ Page Inherits="MvcApplication3._Default" %>
