@@ -9,7 +9,7 @@ namespace MvcApplication3
     {
         public void Page_Load(object sender, System.EventArgs e)
         {
-            System.String currentPath = Request.Path; // Backup current path
+            string currentPath = Request.Path; // Backup current path
             HttpContext.Current.RewritePath(Request.ApplicationPath, false);
             IHttpHandler httpHandler = new MvcHttpHandler();
 
